@@ -72,6 +72,7 @@ namespace WPMApplication
             mainConfig.SaveConfiguration();
             mainConfig.ReadConfiguration();
             InitializeComponent();
+            LoadIgnorePunc();
             activeUser = "Guest";
             label_ActiveUser.Text = "Active User: " + activeUser;
             limitApp();
@@ -313,6 +314,9 @@ namespace WPMApplication
 
             foreach (DiffMatchPatch.Diff aDiff in dl)
             {
+                // The caret goes to the end first: Mono's AppendText otherwise inserts the run into
+                // the formatting of the run at the caret, which shifts every later run.
+                richTextBoxResults.Select(richTextBoxResults.TextLength, 0);
                 switch (aDiff.operation)
                 {
                     case DiffMatchPatch.Operation.EQUAL:
