@@ -405,6 +405,7 @@ namespace WPMApplication
             );
             mainConfig.SaveConfiguration();
 
+            resultSaved = false;
             tabControlWithoutHeaderVW.SelectedTab = tabPageVWResult;
         }
 

@@ -20,6 +20,8 @@ namespace DevExpress.XtraGrid
         {
             AutoGenerateColumns = false;
             AllowUserToAddRows = false;
+            // As the view's column auto-width: the columns share the grid's width by their Width.
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             // VirtualMode raises CellValueNeeded and CellValuePushed for the unbound columns.
             VirtualMode = true;
         }
@@ -63,7 +65,7 @@ namespace DevExpress.XtraGrid
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 shown.Name = column.Name;
                 shown.HeaderText = column.OptionsColumn.ShowCaption ? column.Caption : "";
-                shown.Width = column.Width;
+                shown.FillWeight = column.Width;
                 shown.ReadOnly = !column.OptionsColumn.AllowEdit;
                 shown.Tag = column;
                 if (column.UnboundType == UnboundColumnType.Bound)

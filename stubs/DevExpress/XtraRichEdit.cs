@@ -149,11 +149,15 @@ namespace DevExpress.XtraRichEdit
         }
 
         // The text in runs of one font and colour, read by selecting it a character at a time.
+        // Mono reads the colour of a character where the box wraps a line as Color.Empty, so the
+        // lines are unwrapped while they are read.
         List<Run> Runs()
         {
             var runs = new List<Run>();
             int start = SelectionStart;
             int length = SelectionLength;
+            bool wordWrap = WordWrap;
+            WordWrap = false;
             string text = Text;
             for (int i = 0; i < text.Length; i++)
             {
@@ -170,6 +174,7 @@ namespace DevExpress.XtraRichEdit
                     runs.Add((text[i].ToString(), font, color));
                 }
             }
+            WordWrap = wordWrap;
             Select(start, length);
             return runs;
         }

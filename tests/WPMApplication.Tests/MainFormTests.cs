@@ -226,10 +226,13 @@ namespace WPMApplication.Tests
         }
 
         [Fact]
-        public void Return_FromAnUnsavedResult_AsksThenGoesHomeAndResetsThePages()
+        public void Return_FromAnUnsavedResult_EvenAfterAnEarlierOneWasSaved_AsksThenGoesHomeAndResetsThePages()
         {
             NewForm();
             Call("button_VWLiterary_Click");
+            Submit("the quick tall fox jumps over the dog");
+            Call("buttonPrint_Click");
+            answeredDialogs.Clear();
             Submit("the quick tall fox jumps over the dog");
 
             Call("buttonReturn_Click");
