@@ -28,6 +28,18 @@ namespace WPMApplication.Tests
         }
 
         [Fact]
+        public void GetDuration_GivesTheSavedDemoAudiosLengthInSeconds()
+        {
+            var manager = new WPMManager(new Action<CustomException>(ex => throw ex));
+            manager.ReadFile(new MemoryStream(Properties.Resources.demo));
+            string path = Path.GetTempFileName();
+            manager.SaveAudioToDisk(path);
+
+            Assert.Equal(manager.container.Duration, new NAudioUtils().GetDuration(path));
+            File.Delete(path);
+        }
+
+        [Fact]
         public void ReadFile_WithAnotherFileType_ReportsReadFileFailed()
         {
             CustomException reported = null;
