@@ -56,6 +56,7 @@ namespace WPMApplication
             key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\MediaPlayer\\Player\\Extensions\\.pwm");
             key.SetValue("Runtime", 1, Microsoft.Win32.RegistryValueKind.DWord);
             key.SetValue("Permissions", 1, Microsoft.Win32.RegistryValueKind.DWord);
+            key.Close();
 
             // The active user is always reset to Guest. A Guest element is added if missing
             // because scores are appended under the active user's element.
@@ -353,7 +354,7 @@ namespace WPMApplication
                         // Each reference phrase missing from the typed text adds one error per
                         // word beyond its first. The span itself is counted once in the grouping
                         // loop below.
-                        insertionErrorCount += (aDiff.text.Trim().Split(new char[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length) - 1;
+                        insertionErrorCount += Math.Max(0, (aDiff.text.Trim().Split(new char[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length) - 1);
                         counter += aDiff.text.Length;
                         errorList.Add(new ErrorIndex(counter - aDiff.text.Length, counter));
                         break;

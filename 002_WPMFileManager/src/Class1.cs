@@ -44,9 +44,10 @@ namespace WPMFileManager
         {
             using (var file = File.Create(path))
             {
-                // CopyTo starts at the stream's current position, so a second save writes nothing
-                // unless Audio is rewound first. This needs a prior successful ReadFile, or
+                // CopyTo starts at the stream's current position, so Audio is rewound first and
+                // each save writes the whole audio. This needs a prior successful ReadFile, or
                 // container is null.
+                container.Audio.Position = 0;
                 container.Audio.CopyTo(file);
                 file.Close();
             }
@@ -131,10 +132,11 @@ namespace WPMFileManager
                     audioDuration = reader.ReadUInt16();
 
                     // ReadBytes returns fewer bytes than asked when the stream ends early and does
-                    // not throw, so a truncated file still reads as a success with short text or
-                    // audio.
+                    // not throw, so a truncated file is reported here.
                     textData = reader.ReadBytes(textFileSize);
                     audioData = reader.ReadBytes(audioFileSize);
+                    if (textData.Length != textFileSize || audioData.Length != audioFileSize)
+                        throw new EndOfStreamException();
                     // Disposing the BinaryReader at the end of the using block also closes the
                     // stream, so a caller's stream cannot be reused after this call, whether the
                     // read succeeds or fails.
@@ -182,6 +184,8 @@ namespace WPMFileManager
 
                         textData = reader.ReadBytes(textFileSize);
                         audioData = reader.ReadBytes(audioFileSize);
+                        if (textData.Length != textFileSize || audioData.Length != audioFileSize)
+                            throw new EndOfStreamException();
                         input.Close();
                     }
                 }

@@ -161,6 +161,7 @@ namespace WPMApplication.Tests
             Assert.Equal("70", Config().Element("Users").Element("Guest").Element("Score").Element("Value").Value);
             Assert.Same(Get<TabPage>("tabPageVWResult"), Get<TabControl>("tabControlWithoutHeaderVW").SelectedTab);
             Assert.Equal("100 %", Submit(Reference));
+            Assert.Equal("90 %", Submit("the quick brown foxjumps over the lazy old dog"));
         }
 
         [Fact]

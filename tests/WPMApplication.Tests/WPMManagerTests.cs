@@ -24,6 +24,8 @@ namespace WPMApplication.Tests
             manager.SaveAudioToDisk(path);
             Assert.Equal(audio, File.ReadAllBytes(path));
             Assert.Equal(0xFF, audio[0]);
+            manager.SaveAudioToDisk(path);
+            Assert.Equal(audio, File.ReadAllBytes(path));
             File.Delete(path);
         }
 
