@@ -350,7 +350,7 @@ namespace WPMApplication
             this.winMediaPlayer.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("winMediaPlayer.OcxState")));
             this.winMediaPlayer.Size = new System.Drawing.Size(409, 243);
             this.winMediaPlayer.TabIndex = 7;
-            this.winMediaPlayer.PlayStateChange += new AxWMPLib._WMPOCXEvents_PlayStateChangeEventHandler(this.axWindowsMediaPlayer1_PlayStateChange);
+            this.winMediaPlayer.PlayStateChange += new AxWMPLib._WMPOCXEvents_PlayStateChangeEventHandler(this.winMediaPlayer_PlayStateChange);
             // 
             // listBox_Tmp
             // 
@@ -389,7 +389,7 @@ namespace WPMApplication
             this.buttonPlayAudio.Size = new System.Drawing.Size(141, 54);
             this.buttonPlayAudio.TabIndex = 3;
             this.buttonPlayAudio.Text = "Begin Audio";
-            this.buttonPlayAudio.Click += new System.EventHandler(this.buttonbuttonPlayAudio_Click);
+            this.buttonPlayAudio.Click += new System.EventHandler(this.buttonPlayAudio_Click);
             // 
             // buttonStartTyping
             // 
@@ -644,7 +644,7 @@ namespace WPMApplication
             this.buttonExportToPDF.Size = new System.Drawing.Size(41, 37);
             this.buttonExportToPDF.TabIndex = 140;
             this.toolTipMain.SetToolTip(this.buttonExportToPDF, "Convert page to pdf file");
-            this.buttonExportToPDF.Click += new System.EventHandler(this.buttonExportToExcel_Click);
+            this.buttonExportToPDF.Click += new System.EventHandler(this.buttonExportToPDF_Click);
             // 
             // labelControl2
             // 
@@ -1054,8 +1054,8 @@ namespace WPMApplication
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "WPM Expert - Shareware Version";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.SizeChanged += new System.EventHandler(this.MainForm_SizeChanged);
             this.tabControlWithoutHeader_Main.ResumeLayout(false);
             this.tabPageMain.ResumeLayout(false);

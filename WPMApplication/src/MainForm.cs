@@ -138,7 +138,7 @@ namespace WPMApplication
             label_Duration.Text = "Duration: " + winMediaPlayer.currentMedia.durationString + " Elapsed: " + Utils.GetDuration(tickCount);
         }
 
-        private void axWindowsMediaPlayer1_PlayStateChange(object sender, _WMPOCXEvents_PlayStateChangeEvent e)
+        private void winMediaPlayer_PlayStateChange(object sender, _WMPOCXEvents_PlayStateChangeEvent e)
         {
             if (e.newState == (int)WMPPlayState.wmppsStopped)
             {
@@ -182,7 +182,7 @@ namespace WPMApplication
             label_Duration.Text = "";
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             winMediaPlayer.Ctlenabled = false;
             winMediaPlayer.uiMode = "none";
@@ -193,7 +193,7 @@ namespace WPMApplication
             demo.ShowDialog();
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing from any page other than the main tab cancels the close and returns to the
             // home screen instead.
@@ -263,7 +263,7 @@ namespace WPMApplication
             tabControlWithoutHeaderVW.SelectedTab = tabPage_AudioList;   
         }
 
-        private void buttonbuttonPlayAudio_Click(object sender, EventArgs e)
+        private void buttonPlayAudio_Click(object sender, EventArgs e)
         {
             label_Duration.Text = "";
             buttonPlayAudio.Enabled = false;
@@ -456,7 +456,7 @@ namespace WPMApplication
             resultSaved = true;
         }
 
-        private void buttonExportToExcel_Click(object sender, EventArgs e)
+        private void buttonExportToPDF_Click(object sender, EventArgs e)
         {
             if (saveFileDialogExportToPdf.ShowDialog() == DialogResult.OK)
             {

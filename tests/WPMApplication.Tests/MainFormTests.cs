@@ -218,7 +218,7 @@ namespace WPMApplication.Tests
 
             Call("buttonPrint_Click");
             Assert.True(Get<bool>("resultSaved"));
-            Call("buttonExportToExcel_Click");
+            Call("buttonExportToPDF_Click");
             Call("buttonExportToRTF_Click");
 
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
@@ -250,14 +250,14 @@ namespace WPMApplication.Tests
             NewForm();
             Call("buttonScores_Click");
             var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
-            Call("Form1_FormClosing", e);
+            Call("MainForm_FormClosing", e);
             Assert.True(e.Cancel);
             Assert.Same(Get<TabPage>("tabPageMain"), Get<TabControl>("tabControlWithoutHeader_Main").SelectedTab);
             string leftover = Path.Combine(Utils.TEMPPATH, "leftover.pwm");
             File.WriteAllText(leftover, "");
 
             e = new FormClosingEventArgs(CloseReason.UserClosing, false);
-            Call("Form1_FormClosing", e);
+            Call("MainForm_FormClosing", e);
 
             Assert.Contains("WPM Expert", answeredDialogs);
             Assert.False(e.Cancel);
