@@ -45,10 +45,8 @@ namespace WPMApplication
             }
 
             mainConfig.ReadConfiguration();
-            byte[] b = Properties.Resources.demo;
 
-
-            wpm = new MemoryStream(b);
+            wpm = new MemoryStream(Properties.Resources.demo);
             Microsoft.Win32.RegistryKey key;
 
             // Registers the .pwm extension under the per-user Media Player key so the player
@@ -100,10 +98,9 @@ namespace WPMApplication
         {
             if (labelCountdown.Text == "0")
             {
-                byte[] b = Properties.Resources.demo;
                 // A fresh stream is made from the resource for each playback, since ReadFile may
                 // have consumed the previous one.
-                wpm = new MemoryStream(b);
+                wpm = new MemoryStream(Properties.Resources.demo);
                 // Blocks the UI thread for one second, so the "0" set on the previous tick stays
                 // on screen a second longer.
                 System.Threading.Thread.Sleep(1000);
@@ -302,7 +299,7 @@ namespace WPMApplication
                 mSwingAudioText = mSwingAudioText.Replace(",", "").Replace(";", "").Replace(":", "");
             }
 
-            int deletionErrorCount = 0;
+            int errorCount = 0;
             int insertionErrorCount = 0;
             DiffMatchPatch.diff_match_patch dmp = new DiffMatchPatch.diff_match_patch();
             // The typed text is passed first, so DELETE runs are extra typed text (red strikeout)
@@ -374,22 +371,22 @@ namespace WPMApplication
             {
                 if (errorList[i].endInd != errorList[i + 1].startInd)
                 {
-                    deletionErrorCount++;
+                    errorCount++;
                 }
             }
             if (errorList.Count > 0)
             {
-                deletionErrorCount++;
+                errorCount++;
             }
 
-            deletionErrorCount += insertionErrorCount;
+            errorCount += insertionErrorCount;
 
             int totalWordCount = mSwingAudioText.Replace("¶", "").Split(new char[] { ' ', '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
-            float totalErrorNum = ((float)(totalWordCount) - deletionErrorCount);
+            float correctWordCount = totalWordCount - errorCount;
             // Clamped so more errors than reference words yields 0 % rather than a negative score.
-            totalErrorNum = totalErrorNum < 0 ? 0 : totalErrorNum;
+            correctWordCount = correctWordCount < 0 ? 0 : correctWordCount;
 
-            float percentage = (float)(totalErrorNum / totalWordCount) * 100;
+            float percentage = correctWordCount / totalWordCount * 100;
             double dRounded = System.Math.Round(percentage, 2);
             string dValue = dRounded.ToString();
             labelErrCount.Text = dValue + " %";
